@@ -1,0 +1,7 @@
+namespace UnityEngine.Splines
+{
+    public interface IDataPoint
+    {
+        float Index { get; }
+    }
+}
